@@ -298,8 +298,6 @@ namespace ncvAutoReply
             this.DataGridViewColumnARseOtherStop,
             this.DataGridViewColumnARidNo,
             this.ColumnAdjust});
-			this.dataGridViewAutoReply.DataMember = "ncvautoreply";
-			this.dataGridViewAutoReply.DataSource = this.dataSetAutoReply;
 			this.dataGridViewAutoReply.Location = new System.Drawing.Point(12, 31);
 			this.dataGridViewAutoReply.Name = "dataGridViewAutoReply";
 			this.dataGridViewAutoReply.RowHeadersVisible = false;
@@ -349,16 +347,13 @@ namespace ncvAutoReply
 			// DataGridViewColumnARsearchCond
 			// 
 			this.DataGridViewColumnARsearchCond.DataPropertyName = "search_cond";
-			this.DataGridViewColumnARsearchCond.DataSource = this.dataSetAutoReply;
 			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			this.DataGridViewColumnARsearchCond.DefaultCellStyle = dataGridViewCellStyle2;
-			this.DataGridViewColumnARsearchCond.DisplayMember = "search_list.検索方法";
 			this.DataGridViewColumnARsearchCond.HeaderText = "反応条件";
 			this.DataGridViewColumnARsearchCond.MaxDropDownItems = 5;
 			this.DataGridViewColumnARsearchCond.MinimumWidth = 80;
 			this.DataGridViewColumnARsearchCond.Name = "DataGridViewColumnARsearchCond";
 			this.DataGridViewColumnARsearchCond.Resizable = System.Windows.Forms.DataGridViewTriState.False;
-			this.DataGridViewColumnARsearchCond.ValueMember = "search_list.search_cond";
 			this.DataGridViewColumnARsearchCond.Width = 80;
 			// 
 			// dataSetAutoReply
@@ -1259,8 +1254,6 @@ namespace ncvAutoReply
             this.DataGridViewColumnConfigIdNo,
             this.DataGridViewColumnConfigNCVautoReplyIdNo,
             this.adjust});
-			this.dataGridViewConfig.DataMember = "ncvautoreply_reply";
-			this.dataGridViewConfig.DataSource = this.dataSetAutoReply;
 			this.dataGridViewConfig.Location = new System.Drawing.Point(6, 34);
 			this.dataGridViewConfig.MultiSelect = false;
 			this.dataGridViewConfig.Name = "dataGridViewConfig";
@@ -1553,8 +1546,6 @@ namespace ncvAutoReply
 			// 
 			// comboBoxSearch
 			// 
-			this.comboBoxSearch.DataSource = this.dataSetAutoReply;
-			this.comboBoxSearch.DisplayMember = "search_list.検索方法";
 			this.comboBoxSearch.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBoxSearch.FormattingEnabled = true;
 			this.comboBoxSearch.Location = new System.Drawing.Point(71, 43);
@@ -1562,7 +1553,6 @@ namespace ncvAutoReply
 			this.comboBoxSearch.Name = "comboBoxSearch";
 			this.comboBoxSearch.Size = new System.Drawing.Size(80, 20);
 			this.comboBoxSearch.TabIndex = 3;
-			this.comboBoxSearch.ValueMember = "search_cond";
 			this.comboBoxSearch.SelectedIndexChanged += new System.EventHandler(this.comboBoxSearch_SelectedIndexChanged);
 			// 
 			// textBoxWatch
@@ -1774,6 +1764,16 @@ namespace ncvAutoReply
 			((System.ComponentModel.ISupportInitialize)(this.search_list)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.comment_flag)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.limit_comment)).EndInit();
+			this.dataGridViewAutoReply.DataMember = "ncvautoreply";
+			this.dataGridViewAutoReply.DataSource = this.dataSetAutoReply;
+			this.DataGridViewColumnARsearchCond.DataSource = this.search_list;
+			this.DataGridViewColumnARsearchCond.DisplayMember = "検索方法";
+			this.DataGridViewColumnARsearchCond.ValueMember = "search_cond";
+			this.dataGridViewConfig.DataMember = "ncvautoreply_reply";
+			this.dataGridViewConfig.DataSource = this.dataSetAutoReply;
+			this.comboBoxSearch.DataSource = this.search_list;
+			this.comboBoxSearch.DisplayMember = "検索方法";
+			this.comboBoxSearch.ValueMember = "search_cond";
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
 			this.splitContainerAutoReply.Panel1.ResumeLayout(false);

@@ -2261,7 +2261,7 @@ namespace ncvAutoReply
             {
 				// Returns 0 on success, -0x7FFF for a constraint error and -256 for any other
 				// SQLite error. Other exception types are not caught here.
-				if (ex.ErrorCode == System.Data.SQLite.SQLiteErrorCode.Constraint)
+				if (ex.ErrorCode == (int)System.Data.SQLite.SQLiteErrorCode.Constraint)
 				{
 					return -0x7FFF;
 				}

@@ -70,7 +70,7 @@ namespace ncvAutoReply {
             }
 
             try {
-                if (ncvAutoReply.SE.PlaySoundFile(streamNo, volume, soundFilePath)) {
+                if (SE.PlaySoundFile(streamNo, volume, soundFilePath)) {
                     errorSE = "";
                 } else {
                     errorSE = "効果音の再生が失敗したよ";
@@ -86,7 +86,7 @@ namespace ncvAutoReply {
 
         public static bool volumeSE(int streamNo, int volume) {
             try {
-                ncvAutoReply.SE.VolumeSound(streamNo, volume);
+                SE.VolumeSound(streamNo, volume);
                 errorSE = "";
             } catch {
                 errorSE = "効果音の音量変更が失敗したよ（例外）";
@@ -98,7 +98,7 @@ namespace ncvAutoReply {
 
         public static bool stopSE(int streamNo) {
             try {
-                ncvAutoReply.SE.StopSound(streamNo);
+                SE.StopSound(streamNo);
                 errorSE = "";
             } catch {
                 errorSE = "効果音の停止が失敗したよ（例外）";
@@ -115,7 +115,7 @@ namespace ncvAutoReply {
         public static bool stopAllSE(int streamNoMax) {
             try {
                 for (int i = 0; i <= streamNoMax; i++) {
-                    ncvAutoReply.SE.StopSound(i);
+                    SE.StopSound(i);
                 }
                 errorSE = "";
             } catch {
