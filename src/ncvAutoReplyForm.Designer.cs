@@ -307,6 +307,11 @@ namespace ncvAutoReply
 			this.dataGridViewAutoReply.TabIndex = 7;
 			this.dataGridViewAutoReply.CellParsing += new System.Windows.Forms.DataGridViewCellParsingEventHandler(this.dataGridViewAutoReply_CellParsing);
 			this.dataGridViewAutoReply.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewAutoReply_CellValueChanged);
+			this.dataGridViewAutoReply.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridViewAutoReply_DataError);
+			this.dataGridViewAutoReply.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridViewAutoReply_CellFormatting);
+			this.dataGridViewAutoReply.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dataGridViewCheckBox_CellPainting);
+			this.dataGridViewAutoReply.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewAutoReply_CellContentClick);
+			this.dataGridViewAutoReply.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dataGridView_MouseUp);
 			this.dataGridViewAutoReply.SelectionChanged += new System.EventHandler(this.dataGridViewAutoReply_SelectionChanged);
 			this.dataGridViewAutoReply.Paint += new System.Windows.Forms.PaintEventHandler(this.dataGridViewTimer_Paint);
 			// 
@@ -1263,6 +1268,8 @@ namespace ncvAutoReply
 			this.dataGridViewConfig.Size = new System.Drawing.Size(288, 105);
 			this.dataGridViewConfig.TabIndex = 2;
 			this.dataGridViewConfig.SelectionChanged += new System.EventHandler(this.dataGridViewConfig_SelectionChanged);
+			this.dataGridViewConfig.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dataGridViewCheckBox_CellPainting);
+			this.dataGridViewConfig.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dataGridView_MouseUp);
 			// 
 			// DataGridViewColumnConfigOrderNo
 			// 

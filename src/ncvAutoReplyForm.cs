@@ -952,6 +952,8 @@ namespace ncvAutoReply
                 return false;
             }
 			//プラグインウィンドウサイズ
+			// The saved location is used only by a form placed by hand.
+			StartPosition = FormStartPosition.Manual;
 			if (Screen.GetBounds(this).Width >= config.locationX && -Size.Width <= config.locationX)
 			{
 				//プラグインウィンドウの左端が見える
@@ -1329,6 +1331,8 @@ namespace ncvAutoReply
 			{
 				splitContainerAutoReply.Panel2MinSize = 0;
 				splitContainerAutoReply.Panel1MinSize = splitContainerAutoReply.Size.Height;
+				// Mono does not move the splitter to a larger Panel1MinSize by itself.
+				splitContainerAutoReply.SplitterDistance = splitContainerAutoReply.Panel1MinSize;
 			}
 			else
 			{
@@ -1675,14 +1679,16 @@ namespace ncvAutoReply
             view.AllowNew = true;
             view.AllowEdit = false;
             view.AllowDelete = false;
-            DataRowView drv = (DataRowView)view.AddNew();
+            // The row is added to the table: Mono's DataView reports an AddNew row twice, and its
+            // grid then shows a blank row that does not exist.
+            DataRow drv = view.Table.NewRow();
             drv["ncvautoreply_id_no"] = idNo;
             drv["order_no"] = orderNo;
             drv["owner_name_post"] = ownerNamePost;
             drv["owner_name"] = ownerName;
             drv["command_text"] = commandText;
             drv["comment_text"] = commentText;
-            drv.EndEdit();
+            view.Table.Rows.Add(drv);
 
             dataGridViewConfig.ClearSelection();
             dataGridViewConfig.Rows[dataGridViewConfig.Rows.Count - 1].Selected = true;
@@ -2276,6 +2282,89 @@ namespace ncvAutoReply
             // Any in-grid edit marks unsaved changes. The flag is what start, edit, add, delete
             // and close check before saving.
             buttonUpdate.Enabled = true;
+            // Mono raises no CellParsing, so a typed limit count or volume is clamped here.
+            if (0 <= e.RowIndex && dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].Value is int)
+            {
+                object value = parseCell(e.ColumnIndex, e.RowIndex, dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].Value);
+                if (!value.Equals(dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].Value))
+                {
+                    dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].Value = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Mono raises no CellParsing: a value typed in the grid is put through its handler here.
+        /// </summary>
+        private object parseCell(int columnIndex, int rowIndex, object formattedValue)
+        {
+            DataGridViewCellParsingEventArgs parsing = new DataGridViewCellParsingEventArgs(rowIndex, columnIndex, formattedValue, typeof(int), dataGridViewAutoReply.DefaultCellStyle);
+            dataGridViewAutoReply_CellParsing(dataGridViewAutoReply, parsing);
+            return parsing.Value;
+        }
+
+        /// <summary>
+        /// Mono parses the text of the 反応条件 combo box rather than its value, and a typed text
+        /// that is not a number without CellParsing; both fail here, and the edit ends with the
+        /// value that they stand for.
+        /// </summary>
+        private void dataGridViewAutoReply_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            if ((e.Context & DataGridViewDataErrorContexts.Commit) == 0)
+            {
+                return;
+            }
+            ComboBox comboBox = dataGridViewAutoReply.EditingControl as ComboBox;
+            object value = comboBox != null ? comboBox.SelectedValue : parseCell(e.ColumnIndex, e.RowIndex, dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].EditedFormattedValue);
+            dataGridViewAutoReply.CancelEdit();
+            dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].Value = value;
+        }
+
+        /// <summary>
+        /// 反応条件は検索方法の名前で表示(Mono's combo box cell shows the bare value)
+        /// </summary>
+        private void dataGridViewAutoReply_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (dataGridViewAutoReply.Columns[e.ColumnIndex] == DataGridViewColumnARsearchCond && e.Value is int)
+            {
+                DataRow dr = dataSetAutoReply.Tables["search_list"].Rows.Find(e.Value);
+                if (dr != null)
+                {
+                    e.Value = dr["検索方法"];
+                    e.FormattingApplied = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Mono draws a check box cell checked only for a bool value, so the int flags are drawn
+        /// here.
+        /// </summary>
+        private void dataGridViewCheckBox_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            if (e.RowIndex < 0 || !(e.Value is int) || !(dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            {
+                return;
+            }
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            Point point = new Point(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2);
+            CheckBoxRenderer.DrawCheckBox(e.Graphics, point, intToBool((int)e.Value) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+            e.Handled = true;
+        }
+
+        /// <summary>
+        /// Mono toggles an int check box as if it were unset, so always to checked: the flag is
+        /// flipped here instead.
+        /// </summary>
+        private void dataGridViewAutoReply_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || !(dataGridViewAutoReply.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) || dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].ReadOnly)
+            {
+                return;
+            }
+            dataGridViewAutoReply.CancelEdit();
+            dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].Value = boolToInt(!intToBool((int)dataGridViewAutoReply[e.ColumnIndex, e.RowIndex].Value));
         }
 
         /// <summary>
@@ -2464,6 +2553,19 @@ namespace ncvAutoReply
             }
         }
         #region 右クリックメニュー
+        /// <summary>
+        /// Mono never shows a header cell's own menu, so a right click on the header shows it here.
+        /// </summary>
+        private void dataGridView_MouseUp(object sender, MouseEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            DataGridView.HitTestInfo hit = dgv.HitTest(e.X, e.Y);
+            if (e.Button == MouseButtons.Right && hit.Type == DataGridViewHitTestType.ColumnHeader && dgv.Columns[hit.ColumnIndex].HeaderCell.ContextMenuStrip != null)
+            {
+                dgv.Columns[hit.ColumnIndex].HeaderCell.ContextMenuStrip.Show(dgv, e.Location);
+            }
+        }
+
         private void ToolStripMenuItemWatchComment_Click(object sender, EventArgs e)
         {
 			dataGridViewAutoReply.Columns[2].Visible = ToolStripMenuItemWatchComment.Checked;

@@ -91,6 +91,31 @@ namespace ncvAutoReply.Tests
 			Application.DoEvents();
 		}
 
+		public void Type(string textBox, string text)
+		{
+			Get<TextBox>(textBox).Text = text;
+		}
+
+		/// <summary>Adds a rule through the panel, as 追加, the reply list's 追加 and 確定 do.</summary>
+		public void AddRule(string watchText, params string[] replies)
+		{
+			Click("buttonAdd");
+			Type("textBoxWatch", watchText);
+			foreach (string reply in replies)
+			{
+				Type("textBoxComment", reply);
+				Click("buttonConfigAdd");
+			}
+			Click("buttonEditAdd");
+		}
+
+		public void Select(DataGridView grid, int row)
+		{
+			grid.ClearSelection();
+			grid.Rows[row].Selected = true;
+			Application.DoEvents();
+		}
+
 		public string Status
 		{
 			get { return Field<ToolStripStatusLabel>("toolStripStatusLabelncvStatus").Text; }
