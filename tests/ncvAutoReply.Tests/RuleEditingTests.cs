@@ -63,10 +63,10 @@ namespace ncvAutoReply.Tests
 				p.Type("textBoxWatch", "copy");
 				p.Click("buttonNewAdd");
 
-				Assert.Equal("hello", p.Sql("select watch_text from ncvautoreply where order_no = 1"));
-				Assert.Equal(0L, p.Sql("select reply_on from ncvautoreply where order_no = 2 and watch_text = 'copy'"));
-				Assert.Equal("hi,yo", p.Sql("select group_concat(comment_text) from (select comment_text from ncvautoreply_reply where ncvautoreply_id_no = (select id_no from ncvautoreply where order_no = 2) order by order_no)"));
-				Assert.Equal(2L, p.Sql("select count(*) from ncvautoreply_reply where ncvautoreply_id_no = (select id_no from ncvautoreply where order_no = 1)"));
+				Assert.Equal("hello", p.Sql("select watch_text from ncvautoreply where order_no = @p0", 1));
+				Assert.Equal(0L, p.Sql("select reply_on from ncvautoreply where order_no = @p0 and watch_text = @p1", 2, "copy"));
+				Assert.Equal("hi,yo", p.Sql("select group_concat(comment_text) from (select comment_text from ncvautoreply_reply where ncvautoreply_id_no = (select id_no from ncvautoreply where order_no = @p0) order by order_no)", 2));
+				Assert.Equal(2L, p.Sql("select count(*) from ncvautoreply_reply where ncvautoreply_id_no = (select id_no from ncvautoreply where order_no = @p0)", 1));
 			});
 		}
 
@@ -277,7 +277,7 @@ namespace ncvAutoReply.Tests
 			{
 				var p = new Started();
 				p.AddRule("a");
-				p.Sql("insert into ncvautoreply(id_no, order_no, reply_on) values(1, 9, 0)");
+				p.Sql("insert into ncvautoreply(id_no, order_no, reply_on) values(@p0, @p1, @p2)", 1, 9, 0);
 				p.AddRule("b");
 				Assert.Equal("プライマリーキーの重複により追加できません。", p.Status);
 				Assert.Equal(1, p.Rules.Rows.Count);

@@ -7,6 +7,7 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using HostStandIn;
+using NicoLibrary.NicoLiveData;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -48,6 +49,21 @@ namespace ncvAutoReply.Tests
 		}
 	}
 
+	class ClockedHost : StandInHost
+	{
+		readonly TimeSpan elapsed;
+
+		public ClockedHost(string folder, TextWriter output, TimeSpan elapsed) : base(folder, output)
+		{
+			this.elapsed = elapsed;
+		}
+
+		public override TimeSpan GetElapsedTime()
+		{
+			return elapsed;
+		}
+	}
+
 	/// <summary>The plug-in started in the host stand-in on a folder of its own; call on the Ui thread.</summary>
 	class Started
 	{
@@ -55,9 +71,11 @@ namespace ncvAutoReply.Tests
 		public readonly StandInHost Host;
 		public readonly ncvAutoReplyForm Form;
 
-		public Started(string folder = null, StandInHost host = null)
+		/// <summary>With elapsed, the host's clock stands still at that time since connect.</summary>
+		public Started(string folder = null, TimeSpan? elapsed = null)
 		{
-			Host = host ?? new StandInHost(folder ?? NewFolder(), Output);
+			folder = folder ?? NewFolder();
+			Host = elapsed == null ? new StandInHost(folder, Output) : new ClockedHost(folder, Output, elapsed.Value);
 			Host.Start();
 			Form = (ncvAutoReplyForm)typeof(ncvAutoReply).GetField("_form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Host.Plugin);
 			Application.DoEvents();
@@ -124,6 +142,36 @@ namespace ncvAutoReply.Tests
 		public DataGridView Rules
 		{
 			get { return Get<DataGridView>("dataGridViewAutoReply"); }
+		}
+
+		/// <summary>Stores an enabled rule and its replies, to be loaded by the next start.</summary>
+		public void Rule(int id, string watchText, int searchCond, params string[] replies)
+		{
+			Sql("insert into ncvautoreply(id_no, order_no, reply_on, watch_text, search_cond, reply_limit, limit_count, community_text, title_text, random_post, se_do, se_file_path, se_volume, se_other_stop) values(@p0, @p0, 1, @p1, @p2, 0, 1, '', '', 0, 0, '', 50, 0)", id, watchText, searchCond);
+			for (int i = 0; i < replies.Length; i++)
+			{
+				Sql("insert into ncvautoreply_reply(ncvautoreply_id_no, order_no, owner_name_post, owner_name, command_text, comment_text) values(@p0, @p1, 0, '', '', @p2)", id, i + 1, replies[i]);
+			}
+		}
+
+		/// <summary>The plug-in started again on the same folder.</summary>
+		public Started Restart(TimeSpan? elapsed = null)
+		{
+			return new Started(Host.DirectoryPathAppSetting, elapsed);
+		}
+
+		/// <summary>One comment arrives from the host.</summary>
+		public void Say(int no, string userId, string text, int premium = 0)
+		{
+			Host.Receive(new LiveCommentData { No = no.ToString(), UserId = userId, Comment = text, Premium = premium });
+		}
+
+		/// <summary>The owner comments printed since the last call.</summary>
+		public string[] Posted()
+		{
+			string[] lines = Output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+			Output.GetStringBuilder().Clear();
+			return lines;
 		}
 
 		/// <summary>Runs SQL on the plug-in's file, values as parameters @p0, @p1, ...</summary>
