@@ -4,6 +4,7 @@ using System.Data.SQLite;
 using System.IO;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using HostStandIn;
@@ -19,22 +20,63 @@ namespace ncvAutoReply.Tests
 	{
 		static Form marshal;
 
+		[DllImport("libX11.so.6")]
+		static extern IntPtr XOpenDisplay(IntPtr name);
+
+		[DllImport("libX11.so.6")]
+		static extern int XCloseDisplay(IntPtr display);
+
+		/// <summary>
+		/// Waits until the X server takes a connection before Mono's first window is made: without
+		/// it, now and then one run in a dozen failed with "Could not open display".
+		/// </summary>
+		static void WaitForDisplay()
+		{
+			for (int tries = 0; tries < 100; tries++)
+			{
+				IntPtr display = XOpenDisplay(IntPtr.Zero);
+				if (display != IntPtr.Zero)
+				{
+					XCloseDisplay(display);
+					return;
+				}
+				Thread.Sleep(100);
+			}
+		}
+
 		public static void Run(Action action)
 		{
 			if (marshal == null)
 			{
+				WaitForDisplay();
 				var ready = new ManualResetEvent(false);
+				Exception failed = null;
 				var thread = new Thread(() =>
 				{
-					marshal = new Form();
-					var handle = marshal.Handle;
+					try
+					{
+						var form = new Form();
+						var handle = form.Handle;
+						marshal = form;
+					}
+					catch (Exception e)
+					{
+						failed = e;
+					}
 					ready.Set();
-					Application.Run();
+					if (failed == null)
+					{
+						Application.Run();
+					}
 				});
 				thread.IsBackground = true;
 				thread.SetApartmentState(ApartmentState.STA);
 				thread.Start();
 				ready.WaitOne();
+				if (failed != null)
+				{
+					throw new InvalidOperationException("The window thread did not start", failed);
+				}
 			}
 			Exception error = null;
 			marshal.Invoke(new Action(() =>
