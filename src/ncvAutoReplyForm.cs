@@ -2321,7 +2321,8 @@ namespace ncvAutoReply
         }
 
         /// <summary>
-        /// 反応条件は検索方法の名前で表示(Mono's combo box cell shows the bare value)
+        /// Mono's combo box cell shows the bare value, so the 反応条件 column is given the search
+        /// method's name here.
         /// </summary>
         private void dataGridViewAutoReply_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {

@@ -1,5 +1,3 @@
-using System.IO;
-using System.Windows.Forms;
 using Xunit;
 
 namespace ncvAutoReply.Tests
@@ -12,9 +10,9 @@ namespace ncvAutoReply.Tests
 			Ui.Run(() =>
 			{
 				var first = new Started();
-				first.Sql("insert into ncvautoreply(id_no, order_no, reply_on, watch_text, search_cond, reply_limit, limit_count, community_text, title_text, random_post, se_do, se_file_path, se_volume, se_other_stop) values(5, 1, 1, @p0, 1, 0, 1, '', '', 0, 0, '', 50, 0)", "こんにちは");
+				first.Rule(5, "こんにちは", 1);
 
-				var started = new Started(first.Host.DirectoryPathAppSetting);
+				var started = first.Restart();
 
 				Assert.True(started.Form.Visible);
 				Assert.Equal("オートリプライ", started.Host.Plugin.Name);
