@@ -1617,8 +1617,9 @@ namespace ncvAutoReply
 			view[row1]["order_no"] = cell2;
 			view[row2].BeginEdit();
 			view[row2]["order_no"] = cell1;
+			DataRowView row2View = view[row2];
 			view[row1].EndEdit();
-			view[row2].EndEdit();
+			row2View.EndEdit();
 
 			dataGridViewConfig.ClearSelection();
 			dataGridViewConfig.Rows[row2].Selected = true;
@@ -1648,8 +1649,9 @@ namespace ncvAutoReply
 			view[row1]["order_no"] = cell2;
 			view[row2].BeginEdit();
 			view[row2]["order_no"] = cell1;
+			DataRowView row2View = view[row2];
 			view[row1].EndEdit();
-			view[row2].EndEdit();
+			row2View.EndEdit();
 
 			dataGridViewConfig.ClearSelection();
 			dataGridViewConfig.Rows[row2].Selected = true;
@@ -2405,8 +2407,9 @@ namespace ncvAutoReply
 			view2[row1]["order_no"] = cell2;
             view2[row2].BeginEdit();
 			view2[row2]["order_no"] = cell1;
+			DataRowView row2View = view2[row2];
             view2[row1].EndEdit();
-			view2[row2].EndEdit();
+			row2View.EndEdit();
 			orderAutoReply();
 
 			dataGridViewAutoReply.ClearSelection();
@@ -2456,8 +2459,9 @@ namespace ncvAutoReply
 			view2[row1]["order_no"] = cell2;
 			view2[row2].BeginEdit();
 			view2[row2]["order_no"] = cell1;
+			DataRowView row2View = view2[row2];
 			view2[row1].EndEdit();
-			view2[row2].EndEdit();
+			row2View.EndEdit();
 			orderAutoReply();
 
 			dataGridViewAutoReply.ClearSelection();

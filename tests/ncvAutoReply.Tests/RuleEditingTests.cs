@@ -106,6 +106,35 @@ namespace ncvAutoReply.Tests
 			});
 		}
 
+		[Fact]
+		public void MovingBackRestoresTheOrderNumbers()
+		{
+			Ui.Run(() =>
+			{
+				var p = new Started();
+				p.AddRule("x", "A", "B");
+				p.AddRule("y", "ry");
+				var replies = p.Get<DataGridView>("dataGridViewConfig");
+				foreach (var button in new[] { "buttonConfigUp", "buttonConfigDown" })
+				{
+					p.Select(p.Rules, 0);
+					p.Click("buttonEdit");
+					p.Select(replies, button == "buttonConfigUp" ? 1 : 0);
+					p.Click(button);
+					p.Click("buttonEditAdd");
+				}
+				p.Select(p.Rules, 1);
+				p.Click("buttonUP");
+				p.Click("buttonUpdate");
+				p.Select(p.Rules, 0);
+				p.Click("buttonDown");
+				p.Click("buttonUpdate");
+
+				Assert.Equal("A1,B2", p.Sql("select group_concat(comment_text || order_no) from (select * from ncvautoreply_reply where ncvautoreply_id_no = (select id_no from ncvautoreply where watch_text = @p0) order by comment_text)", "x"));
+				Assert.Equal("x1,y2", p.Sql("select group_concat(watch_text || order_no) from (select * from ncvautoreply order by watch_text)"));
+			});
+		}
+
 		static void ClickCell(DataGridView grid, int column, int row)
 		{
 			typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
