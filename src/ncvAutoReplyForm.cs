@@ -2487,6 +2487,7 @@ namespace ncvAutoReply
                 row = dataGridViewAutoReply.SelectedRows[0].Index;
             }
 
+            BindingContext[dataGridViewAutoReply.DataSource, dataGridViewAutoReply.DataMember].EndCurrentEdit();
             if (sqliteFlag)
             {
                 updateSQLite();

@@ -178,6 +178,21 @@ namespace ncvAutoReply.Tests
 		}
 
 		[Fact]
+		public void AfterAStartTheSelectedRulesCheckBoxIsSavedByUpdate()
+		{
+			Ui.Run(() =>
+			{
+				var p = new Started();
+				p.Rule(1, "a", 1, "ra");
+				p = p.Restart();
+				ClickCell(p.Rules, p.Rules.Columns["DataGridViewColumnARreplyOn"].Index, 0);
+				p.Click("buttonUpdate");
+				Assert.Equal(0L, p.Sql("select reply_on from ncvautoreply"));
+				Assert.Equal(0, p.Rules.Rows[0].Cells["DataGridViewColumnARreplyOn"].Value);
+			});
+		}
+
+		[Fact]
 		public void TypedLimitCountsAndVolumesAreClamped()
 		{
 			Ui.Run(() =>
