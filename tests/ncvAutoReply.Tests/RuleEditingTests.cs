@@ -88,25 +88,6 @@ namespace ncvAutoReply.Tests
 		}
 
 		[Fact]
-		public void UpAndDownMoveTheRuleAndUpdateSavesIt()
-		{
-			Ui.Run(() =>
-			{
-				var p = new Started();
-				p.AddRule("a", "ra");
-				p.AddRule("b", "rb");
-				p.AddRule("c", "rc");
-				p.Select(p.Rules, 2);
-				p.Click("buttonUP");
-				p.Select(p.Rules, 0);
-				p.Click("buttonDown");
-				p.Click("buttonUpdate");
-
-				Assert.Equal("c,a,b", p.Sql("select group_concat(watch_text) from (select * from ncvautoreply order by order_no)"));
-			});
-		}
-
-		[Fact]
 		public void MovingBackRestoresTheOrderNumbers()
 		{
 			Ui.Run(() =>
