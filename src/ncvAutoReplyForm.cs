@@ -2237,6 +2237,7 @@ namespace ncvAutoReply
         }
         private int updateSQLite()
         {
+            BindingContext[dataGridViewAutoReply.DataSource, dataGridViewAutoReply.DataMember].EndCurrentEdit();
             string dbFile = Path.Combine(_host.DirectoryPathAppSetting, ncvSereneFile);
             string strCn = "Data Source=" + dbFile;
             try
@@ -2487,7 +2488,6 @@ namespace ncvAutoReply
                 row = dataGridViewAutoReply.SelectedRows[0].Index;
             }
 
-            BindingContext[dataGridViewAutoReply.DataSource, dataGridViewAutoReply.DataMember].EndCurrentEdit();
             if (sqliteFlag)
             {
                 updateSQLite();

@@ -159,7 +159,7 @@ namespace ncvAutoReply.Tests
 		}
 
 		[Fact]
-		public void AfterAStartTheSelectedRulesCheckBoxIsSavedByUpdate()
+		public void AfterAStartTheSelectedRulesCheckBoxIsSavedByStart()
 		{
 			Ui.Run(() =>
 			{
@@ -167,7 +167,8 @@ namespace ncvAutoReply.Tests
 				p.Rule(1, "a", 1, "ra");
 				p = p.Restart();
 				ClickCell(p.Rules, p.Rules.Columns["DataGridViewColumnARreplyOn"].Index, 0);
-				p.Click("buttonUpdate");
+				p.Host.Connect("lv1", "co1", "1", "title");
+				p.Click("buttonStart");
 				Assert.Equal(0L, p.Sql("select reply_on from ncvautoreply"));
 				Assert.Equal(0, p.Rules.Rows[0].Cells["DataGridViewColumnARreplyOn"].Value);
 			});
