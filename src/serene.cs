@@ -52,9 +52,10 @@ namespace ncvAutoReply {
         }
 
         public bool checkSQLite() {
-            var connectionStr = "Data Source=:memory";
+            var connectionStr = "Data Source=:memory:";
             try {
                 using (var connection = new SQLiteConnection(connectionStr)) {
+                    connection.Open();
                     return true;
                 }
             } catch {
@@ -76,8 +77,9 @@ namespace ncvAutoReply {
                 using (var command = connection.CreateCommand()) {
                     connection.Open();
                     // Command timeout in seconds, so a database locked by another plugin does not
-                    // block this call forever.
+                    // block this call forever. The command made above takes it too.
                     connection.DefaultTimeout = 5;
+                    command.CommandTimeout = connection.DefaultTimeout;
                     // Table creation, the existence check and the write share one transaction, so
                     // a failure at any step leaves the file as it was.
                     using (var transaction = connection.BeginTransaction()) {
@@ -162,6 +164,7 @@ namespace ncvAutoReply {
                 using (var command = connection.CreateCommand()) {
                     connection.Open();
                     connection.DefaultTimeout = 5;
+                    command.CommandTimeout = connection.DefaultTimeout;
                     using (var transaction = connection.BeginTransaction()) {
                         try {
                             // A missing serene_config table makes this throw, and the outer catch
