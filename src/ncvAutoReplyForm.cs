@@ -8,8 +8,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-using System.ComponentModel;
-
 using NicoLibrary.NicoLiveWatch;
 using NicoLibrary.NicoLiveData;
 using NicoLibrary.NicoLiveAPI;
