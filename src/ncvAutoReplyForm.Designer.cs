@@ -313,7 +313,7 @@ namespace ncvAutoReply
 			this.dataGridViewAutoReply.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewAutoReply_CellContentClick);
 			this.dataGridViewAutoReply.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dataGridView_MouseUp);
 			this.dataGridViewAutoReply.SelectionChanged += new System.EventHandler(this.dataGridViewAutoReply_SelectionChanged);
-			this.dataGridViewAutoReply.Paint += new System.Windows.Forms.PaintEventHandler(this.dataGridViewTimer_Paint);
+			this.dataGridViewAutoReply.Paint += new System.Windows.Forms.PaintEventHandler(this.dataGridViewAutoReply_Paint);
 			// 
 			// DataGridViewColumnARorderNo
 			// 

@@ -185,7 +185,7 @@ namespace ncvAutoReply
 		/// 列のアジャスト位置を右に出来ませんので、
 		/// Paintイベントで右へ動かします。
 		/// </summary>
-		private void dataGridViewTimer_Paint(object sender, PaintEventArgs e)
+		private void dataGridViewAutoReply_Paint(object sender, PaintEventArgs e)
 		{
 			//ペイントした時に何回も呼ばれるのでメソッドに分離
 			adjustWidth();
@@ -255,12 +255,12 @@ namespace ncvAutoReply
 			if (!setAutoReply())
 			{
 				//リプライ予定が無い
-                DataTable dtTimer = dataSetAutoReply.Tables[0];
-				for (int r = dtTimer.Rows.Count, i=0; i<r; i++)
+                DataTable dtAutoReply = dataSetAutoReply.Tables[0];
+				for (int r = dtAutoReply.Rows.Count, i=0; i<r; i++)
 				{
-					if (!(bool)dtTimer.Rows[i]["visible_flag"])
+					if (!(bool)dtAutoReply.Rows[i]["visible_flag"])
 					{
-						dtTimer.Rows[i]["visible_flag"] = true;
+						dtAutoReply.Rows[i]["visible_flag"] = true;
 					}
 				}
                 dataGridViewAutoReply.ReadOnly = false;
@@ -303,12 +303,12 @@ namespace ncvAutoReply
 			_host.ReceivedComment -= new ReceivedCommentEventHandler(_host_ReceivedComment);
 
 			//リプライ予定が無い
-			DataTable dtTimer = dataSetAutoReply.Tables[0];
-			for (int r = dtTimer.Rows.Count, i = 0; i < r; i++)
+			DataTable dtAutoReply = dataSetAutoReply.Tables[0];
+			for (int r = dtAutoReply.Rows.Count, i = 0; i < r; i++)
 			{
-				if (!(bool)dtTimer.Rows[i]["visible_flag"])
+				if (!(bool)dtAutoReply.Rows[i]["visible_flag"])
 				{
-					dtTimer.Rows[i]["visible_flag"] = true;
+					dtAutoReply.Rows[i]["visible_flag"] = true;
 				}
 			}
 			orderAutoReply();
@@ -413,7 +413,7 @@ namespace ncvAutoReply
 			}
 
 			int commentCount = e.CommentDataList.Count;
-			int timerRow = filterAutoReply.Rows.Count;
+			int autoReplyCount = filterAutoReply.Rows.Count;
 			NicoLivePlayerStatus playerStatus = _host.GetPlayerStatus();
 
 
@@ -460,7 +460,7 @@ namespace ncvAutoReply
 				// Rules are tried in order_no order because filterAutoReply was copied from a view
 				// sorted on order_no. The first rule that posts ends the scan, so at most one
 				// reply goes out per comment.
-				for (int t = 0; t < timerRow; t++)
+				for (int t = 0; t < autoReplyCount; t++)
 				{
 					// Column 2 is reply_on; a rule whose value is anything other than 1 is
 					// skipped.
@@ -1258,7 +1258,7 @@ namespace ncvAutoReply
 		/// <summary>
 		/// 非表示を表示に
 		/// </summary>
-		private void dataGridViewTimerVisible()
+		private void dataGridViewAutoReplyVisible()
 		{
 			for (int i = 0; i < dataGridViewAutoReply.Rows.Count; i++)
 			{

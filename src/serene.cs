@@ -25,9 +25,9 @@ namespace ncvAutoReply {
         /// <summary>
         /// The given config object is stored as is, and save serializes that same instance.
         /// </summary>
-        public serene(string sereneFilePath, config configTimer) {
+        public serene(string sereneFilePath, config configData) {
             this.clear();
-            this.set(sereneFilePath, configTimer);
+            this.set(sereneFilePath, configData);
         }
 
         public void clear() {
@@ -46,9 +46,9 @@ namespace ncvAutoReply {
             this.sereneFilePath = sereneFilePath;
         }
 
-        public void set(string sereneFilePath, config configTimer) {
+        public void set(string sereneFilePath, config configData) {
             this.sereneFilePath = sereneFilePath;
-            this.configData = configTimer;
+            this.configData = configData;
         }
 
         public bool checkSQLite() {
