@@ -751,13 +751,12 @@ namespace ncvAutoReply
                 else if (intToBool((int)dr[9]))
 				{
 					//返信リストをランダムにオンで乱数生成
-					int tickn = Environment.TickCount;
 					// A new generator is seeded from the tick count on each call, so the pick is
 					// uniform over 0 to replyCount-1 but not independent between calls made in the
 					// same tick.
-					Random rendomN = new Random(tickn++);
-					int num = rendomN.Next(replyCount);
-					postComment(dv[num], commentData, matchComment);
+					Random random = new Random(Environment.TickCount);
+					int replyIndex = random.Next(replyCount);
+					postComment(dv[replyIndex], commentData, matchComment);
 				}
 				else
 				{
