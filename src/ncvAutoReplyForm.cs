@@ -347,7 +347,6 @@ namespace ncvAutoReply
         {
 			// filterAutoReply is a copy of the rules taken at start, so edits made while running
 			// do not apply until the next start.
-			filterAutoReply = new DataTable("ncvautoreply");
         	filterAutoReply = dataSetAutoReply.Tables[0].Clone();
             NicoLivePlayerStatus playerStatus = _host.GetPlayerStatus();
             DataTable dt = dataSetAutoReply.Tables[0];
@@ -1572,13 +1571,13 @@ namespace ncvAutoReply
 			if (dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigOwnerNamePost"].Value != null)
 				ownerNamePost = (int)dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigOwnerNamePost"].Value;
 			string ownerName = "";
-			if ((object)DBNull.Value != dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigOwnerName"].Value)
+			if (DBNull.Value != dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigOwnerName"].Value)
 				ownerName = dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigOwnerName"].Value as string;
 			string commandText = "";
-			if ((object)DBNull.Value != dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigCommandText"].Value)
+			if (DBNull.Value != dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigCommandText"].Value)
 				commandText = dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigCommandText"].Value as string;
 			string commentText = "";
-			if ((object)DBNull.Value != dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigCommentText"].Value)
+			if (DBNull.Value != dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigCommentText"].Value)
 				commentText = dataGridViewConfig.SelectedRows[0].Cells["DataGridViewColumnConfigCommentText"].Value as string;
 			
 			checkBoxOwnerName.Checked = intToBool(ownerNamePost);
@@ -1834,7 +1833,7 @@ namespace ncvAutoReply
             DataRow dr = dt.NewRow();
             // order_no is appended as count+1, which relies on the numbers being kept gapless.
             dr["order_no"] = dt.Rows.Count + 1;
-            dr["reply_on"] = (int)0;
+            dr["reply_on"] = 0;
             dr["watch_text"] = "";
             dr["search_cond"] = 0;
             dr["reply_limit"] = 0;
@@ -1859,9 +1858,9 @@ namespace ncvAutoReply
                 return;
             }
             textBoxWatch.Text = "";
-            comboBoxSearch.SelectedValue = (int)0;
+            comboBoxSearch.SelectedValue = 0;
             checkBoxLimit.Checked = false;
-            numericUpDownLimitCount.Value = (int)1;
+            numericUpDownLimitCount.Value = 1;
             textBoxCommunity.Text = "";
             textBoxTitle.Text = "";
             checkBoxSE.Checked = false;
@@ -1871,7 +1870,7 @@ namespace ncvAutoReply
 
 			//リプライ設定
             int idNo = dataGridViewAutoReply.Rows.Count + 1;
-			DataView view = new DataView(dataSetAutoReply.Tables["ncvautoreply_reply"], string.Concat("ncvautoreply_id_no=", idNo.ToString()), "order_no", DataViewRowState.CurrentRows);
+			DataView view = new DataView(dataSetAutoReply.Tables["ncvautoreply_reply"], "ncvautoreply_id_no=" + idNo.ToString(), "order_no", DataViewRowState.CurrentRows);
 			dataGridViewConfig.DataSource = view;
         }
 
@@ -1900,14 +1899,11 @@ namespace ncvAutoReply
             int searchCond = (int)view[0][4];
             int replyLimit = (int)view[0][5];
             int limitCount = (int)view[0][6];
-            string communityText = "";
-            communityText = view[0][7].ToString();
-            string titleText = "";
-            titleText = view[0][8].ToString();
+            string communityText = view[0][7].ToString();
+            string titleText = view[0][8].ToString();
             int randomPost = (int)view[0][9];
             int seDo = (int)view[0][11];
-            string seFilePath = "";
-            seFilePath = view[0][12].ToString();
+            string seFilePath = view[0][12].ToString();
             int seVolume = (int)view[0][13];
             int seOtherStop = (int)view[0][14];
 
@@ -1949,7 +1945,7 @@ namespace ncvAutoReply
             setTrackBarVolume();
 
             //リプライ設定
-            DataView view2 = new DataView(dataSetAutoReply.Tables["ncvautoreply_reply"], string.Concat("ncvautoreply_id_no=", idNo.ToString()), "order_no", DataViewRowState.CurrentRows);
+            DataView view2 = new DataView(dataSetAutoReply.Tables["ncvautoreply_reply"], "ncvautoreply_id_no=" + idNo.ToString(), "order_no", DataViewRowState.CurrentRows);
             dataGridViewConfig.DataSource = view2;
         }
         /// <summary>
@@ -2075,8 +2071,7 @@ namespace ncvAutoReply
 			// point at it.
 			int idNo2 = (int)dr[0];
             DataTable dt2 = dataSetAutoReply.Tables[1];
-			DataTable tempDt = new DataTable("ncvautoreply_reply");
-			tempDt = dt2.Clone();
+			DataTable tempDt = dt2.Clone();
 			DataView view = new DataView(dt2, "ncvautoreply_id_no=" + idNo, null, DataViewRowState.CurrentRows);
 			int rowCount = view.Count;
 			if (0 < rowCount)
@@ -2550,7 +2545,7 @@ namespace ncvAutoReply
                 }
                 else
                 {
-                    e.Value = (int)50;
+                    e.Value = 50;
                 }
                 e.ParsingApplied = true;
             }
