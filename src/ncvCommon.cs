@@ -14,18 +14,18 @@ namespace ncvAutoReply {
             // id "co3" the last entry is negated, so it returns true. With "!co2/co1" it returns
             // false.
             bool nega = false;
-            foreach (var iteratorCommunityArray in communityArray) {
-                var communityIterator = iteratorCommunityArray.Trim();
+            foreach (var communityEntry in communityArray) {
+                var community = communityEntry.Trim();
                 // A negated entry excludes that ID at once. Replace strips every '!', so "!!co2"
                 // also excludes "co2".
-                if (communityIterator.StartsWith("!")) {
+                if (community.StartsWith("!")) {
                     nega = true;
-                    if (communityIterator.Replace("!", "") == communityId) {
+                    if (community.Replace("!", "") == communityId) {
                         return false;
                     }
                 } else {
                     nega = false;
-                    if (communityIterator == communityId) {
+                    if (community == communityId) {
                         return true;
                     }
                 }
@@ -43,9 +43,9 @@ namespace ncvAutoReply {
                 return true;
             }
             var titleArray = titleText.Split('/');
-            foreach (var iteratorTitleArray in titleArray) {
-                var titleIterator = iteratorTitleArray.Trim();
-                if (titleName.Contains(titleIterator)) {
+            foreach (var titleEntry in titleArray) {
+                var titleKeyword = titleEntry.Trim();
+                if (titleName.Contains(titleKeyword)) {
                     return true;
                 }
             }
