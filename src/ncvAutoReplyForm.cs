@@ -1249,6 +1249,7 @@ namespace ncvAutoReply
                 {
                     updateSQLite();
                 }
+                orderAutoReply();
                 dataGridViewAutoReply.ClearSelection();
             }
         }

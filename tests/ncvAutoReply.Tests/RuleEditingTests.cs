@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -79,11 +80,12 @@ namespace ncvAutoReply.Tests
 				p.AddRule("a", "ra");
 				p.AddRule("b", "rb");
 				p.AddRule("c", "rc");
-				p.Select(p.Rules, 1);
+				p.Select(p.Rules, 0);
 				p.Click("buttonDelete");
 
-				Assert.Equal("a1,c2", p.Sql("select group_concat(watch_text || order_no) from (select * from ncvautoreply order by order_no)"));
-				Assert.Equal("ra,rc", p.Sql("select group_concat(comment_text) from (select comment_text from ncvautoreply_reply order by comment_text)"));
+				Assert.Equal("b1,c2", p.Sql("select group_concat(watch_text || order_no) from (select * from ncvautoreply order by order_no)"));
+				Assert.Equal("rb,rc", p.Sql("select group_concat(comment_text) from (select comment_text from ncvautoreply_reply order by comment_text)"));
+				Assert.Equal(new[] { "b", "c" }, p.Rules.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => (string)row.Cells["DataGridViewColumnARwatchText"].Value));
 			});
 		}
 
