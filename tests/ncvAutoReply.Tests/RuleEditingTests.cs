@@ -85,7 +85,7 @@ namespace ncvAutoReply.Tests
 
 				Assert.Equal("b1,c2", p.Sql("select group_concat(watch_text || order_no) from (select * from ncvautoreply order by order_no)"));
 				Assert.Equal("rb,rc", p.Sql("select group_concat(comment_text) from (select comment_text from ncvautoreply_reply order by comment_text)"));
-				Assert.Equal(new[] { "b", "c" }, p.Rules.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => (string)row.Cells["DataGridViewColumnARwatchText"].Value));
+				Assert.Equal(new object[] { "b", "c" }, p.Rules.Rows.Cast<DataGridViewRow>().Select(row => row.Cells["DataGridViewColumnARwatchText"].Value));
 			});
 		}
 
